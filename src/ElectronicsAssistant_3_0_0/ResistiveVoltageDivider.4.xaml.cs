@@ -379,17 +379,16 @@ namespace ElectronicsAssistant_3_0_0
         }
 
         /// <summary>
-        /// One row of cells for the E48 series, and the widest class, with 268 numeric cells plus
-        /// header and id. A full row carries 268 × 8 = 2144 bytes of cell values. Like the other
-        /// classes, it declares each cell as a separate property, not as an array. Filling,
-        /// clearing or reading cells by position therefore has to go property by property or by
-        /// name.
+        /// One row of cells for the E48 series, with 337 numeric cells plus header and id. This
+        /// part declares Val_1 to Val_268, and ResistiveVoltageDivider.5.xaml.cs declares the rest
+        /// with RowHeader and RowID after them. Like the other classes, it declares each cell as a
+        /// separate property, not as an array. Filling, clearing or reading cells by position
+        /// therefore has to go property by property or by name.
         /// </summary>
-        class E48_Items
+        partial class E48_Items
         {
             /// <summary>
-            /// The valid cell indices here are 1..268. This is the only row class that has Val_170
-            /// and above, so a name in 170..268 matches nothing in the other three classes.
+            /// The valid cell indices in this part are 1..268; the rest are in the other part.
             /// Unassigned cells stay 0.0.
             /// </summary>
             public double Val_1 { get; set; }
@@ -660,17 +659,6 @@ namespace ElectronicsAssistant_3_0_0
             public double Val_266 { get; set; }
             public double Val_267 { get; set; }
             public double Val_268 { get; set; }
-
-            /// <summary>
-            /// Null until assigned. Any display of a row without a header gets null, not text.
-            /// </summary>
-            public string RowHeader { get; set; }
-
-            /// <summary>
-            /// Defaults to 0. Because the class raises no change notification, setting this after
-            /// the row is bound does not update a bound view by itself.
-            /// </summary>
-            public int RowID { get; set; }
         }
     }
 }

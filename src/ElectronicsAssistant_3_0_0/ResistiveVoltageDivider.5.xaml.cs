@@ -1,4 +1,3 @@
-using ElectronicsAssistant_3_0_0.Logger;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
