@@ -22,9 +22,10 @@ namespace ElectronicsAssistant_3_0_0 {
             TraceParameters_AllowedTemperatureIncrease_TextBox_Value.Text = "10";
             ThermalMinimalTracesWidthObj.AllowedTempIncrease = Convert.ToDouble(TraceParameters_AllowedTemperatureIncrease_TextBox_Value.Text);
             TraceParameters_AmbientTemperature_TextBox_Value.Text = "10";
-            // The results are calculated here, but TraceParameters_UpdateParametersOnLayout is not
-            // called, so the output boxes stay empty until the first input box loses focus.
+            // The results are calculated here and shown at once, so the output boxes are filled
+            // before any input box loses focus.
             ThermalMinimalTracesWidthObj.CalculateParameters();
+            TraceParameters_UpdateParametersOnLayout();
         }
         /// <summary>
         /// One calculation object per window. Every handler writes its input into it and
