@@ -155,8 +155,8 @@ namespace ElectronicsAssistant_3_0_0
 
                 TextBox_Resistance.Text = converted_value.ToString();
 
-                // The series match and the power are refreshed only after a resistance
-                // calculation. Voltage and current calculations leave these labels as they were.
+                // The series match and the power follow every new resistance, and the power
+                // every new voltage or current.
                 SerialTypeResistanceSearch();
 
                 PowerOnResistorCalculation();
@@ -237,6 +237,10 @@ namespace ElectronicsAssistant_3_0_0
                 }
 
                 TextBox_Voltage.Text = converted_value.ToString();
+
+                SerialTypeResistanceSearch();
+
+                PowerOnResistorCalculation();
             }
         }
 
@@ -312,6 +316,8 @@ namespace ElectronicsAssistant_3_0_0
                 }
 
                 TextBox_Current.Text = converted_value.ToString();
+
+                PowerOnResistorCalculation();
             }
         }
         private void ComboBox_ResistorSeries_DropDownClosed(object sender, EventArgs e)
