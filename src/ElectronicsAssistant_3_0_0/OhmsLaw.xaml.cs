@@ -88,11 +88,10 @@ namespace ElectronicsAssistant_3_0_0
                                                                 //      metody TryParse dla tej wartosci.
             TextBox_Current.Text = TextBox_Current.Text.Replace('.', ',');
 
-            // TryParse writes straight into the field, so a failed parse leaves CurrentValue at 0
-            // even though nothing is recalculated. A later voltage calculation then uses that
-            // zero.
-            if (Double.TryParse(TextBox_Current.Text, out CurrentValue))
+            // A failed parse leaves CurrentValue as it was, and nothing is recalculated.
+            if (Double.TryParse(TextBox_Current.Text, out double current))
             {
+                CurrentValue = current;
                 // The indices follow the item order in the XAML: μA, mA, A, kA. Reordering the
                 // items there changes the scale applied here.
                 switch (ComboBox_Current.SelectedIndex)
@@ -174,10 +173,10 @@ namespace ElectronicsAssistant_3_0_0
                                                                 //      metody TryParse dla tej wartosci.
             TextBox_Resistance.Text = TextBox_Resistance.Text.Replace('.', ',');
 
-            // A failed parse sets ResistanceValue to 0 here, and the next current calculation then
-            // divides by it.
-            if (Double.TryParse(TextBox_Resistance.Text, out ResistanceValue))
+            // A failed parse leaves ResistanceValue as it was.
+            if (Double.TryParse(TextBox_Resistance.Text, out double resistance))
             {
+                ResistanceValue = resistance;
                 // The indices follow the XAML order: mΩ, Ω, kΩ, MΩ.
                 switch (ComboBox_Resistance.SelectedIndex)
                 {
@@ -255,10 +254,10 @@ namespace ElectronicsAssistant_3_0_0
                                                                 //      metody TryParse dla tej wartosci.
             TextBox_Voltage.Text = TextBox_Voltage.Text.Replace('.', ',');
 
-            // A failed parse sets VoltageValue to 0 here, and that value is later used by the
-            // resistance and power calculations.
-            if (Double.TryParse(TextBox_Voltage.Text, out VoltageValue))
+            // A failed parse leaves VoltageValue as it was.
+            if (Double.TryParse(TextBox_Voltage.Text, out double voltage))
             {
+                VoltageValue = voltage;
                 // The indices follow the XAML order: μV, mV, V, kV.
                 switch (ComboBox_Voltage.SelectedIndex)
                 {
