@@ -140,7 +140,7 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
             if (gSearchingValue < 0.000000000001)
             {
-                gSearchCapcitor_10fF = 99;
+                gSearchCapcitor_10fF = 100; //= 1 pF
                 gSearchResistor_10mΩ = 100; //= 1Ω               
             }
 
