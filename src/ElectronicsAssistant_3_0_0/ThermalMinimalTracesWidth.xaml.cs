@@ -88,12 +88,12 @@ namespace ElectronicsAssistant_3_0_0 {
 		    TraceParameters_TraceLength_mils_TextBox_Value.Text = TraceParameters_TraceLength_mils_TextBox_Value.Text.Replace(".", ",");
 		    if (double.TryParse(TraceParameters_TraceLength_mils_TextBox_Value.Text, out var x)) {
 			    ThermalMinimalTracesWidthObj.TraceLengthMm = x * 0.0254;
-			    // The mm box is only rewritten when parsing succeeds. On failure it keeps its old
-			    // text while the length resets to 0, so the two boxes can disagree.
+			    // The mm box follows the mils box, on failure too, so the two boxes agree.
 			    TraceParameters_TraceLength_mm_TextBox_Value.Text = (x * 0.0254).ToString();
 		    } else {
 			    ThermalMinimalTracesWidthObj.TraceLengthMm = 0;
 			    TraceParameters_TraceLength_mils_TextBox_Value.Text = "0";
+			    TraceParameters_TraceLength_mm_TextBox_Value.Text = "0";
 		    }
 		    ThermalMinimalTracesWidthObj.CalculateParameters();
 		    TraceParameters_UpdateParametersOnLayout();
@@ -113,6 +113,7 @@ namespace ElectronicsAssistant_3_0_0 {
 		    } else {
 			    ThermalMinimalTracesWidthObj.TraceLengthMm = 0;
 			    TraceParameters_TraceLength_mm_TextBox_Value.Text = "0";
+			    TraceParameters_TraceLength_mils_TextBox_Value.Text = "0";
 		    }
 		    ThermalMinimalTracesWidthObj.CalculateParameters();
 		    TraceParameters_UpdateParametersOnLayout();
