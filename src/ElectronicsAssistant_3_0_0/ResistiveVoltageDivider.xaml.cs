@@ -16,6 +16,7 @@ namespace ElectronicsAssistant_3_0_0
         public double DataGridRow { get; private set; }
         private double gInputVoltage = 0;
         private int gRoundNumber = 3;
+        private int gCalculatedSeries = 2;
 
         private ElectronicsAssistant.OhmsLaw_module.Resistor Resistors_Obj
             = new ElectronicsAssistant.OhmsLaw_module.Resistor();
@@ -133,6 +134,7 @@ namespace ElectronicsAssistant_3_0_0
 
             // The index order E6, E12, E24, E48, E96 must match the ComboBox items and the switch
             // in the selection handler. An unlisted index leaves the grid unchanged.
+            gCalculatedSeries = ComboBox_ResistorSeries.SelectedIndex;
             switch (ComboBox_ResistorSeries.SelectedIndex)
             {
                 case 0:
@@ -178,11 +180,11 @@ namespace ElectronicsAssistant_3_0_0
             // which uses tab[k-1] as R1 and tab[j] as R2.
             colId = ResistanceVoltageDividerGrid.CurrentColumn.DisplayIndex;
 
-            switch (ComboBox_ResistorSeries.SelectedIndex)
+            // The series is the one the table was calculated for, not the one selected since,
+            // so the `as` cast below finds the grid's own row type.
+            switch (gCalculatedSeries)
             {
                 case 0:
-                    // The `as` cast yields null if the grid items are not of this series' row
-                    // type, so the grid contents must match the selected series.
                     var E6_obj = ResistanceVoltageDividerGrid.CurrentCell.Item as E6_Items;
                     rowId = E6_obj.RowID;
                     R1val = Resistors_Obj.tab_E6_val[colId];
