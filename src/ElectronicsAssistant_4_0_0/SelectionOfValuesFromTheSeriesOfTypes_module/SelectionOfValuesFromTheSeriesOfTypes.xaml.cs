@@ -416,12 +416,13 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
 
         /// <summary>
-        /// Integer percentage: tmp * 100 / tmpSearch is computed in ulong before the cast, so the
-        /// fraction is dropped (for example 7 * 100 / 470 = 1). tmpSearch must not be 0.
+        /// Integer percentage: tmp * 100 / tmpSearch is computed in ulong before it is returned as
+        /// float, so the fraction is dropped (for example 7 * 100 / 470 = 1). tmpSearch must not
+        /// be 0.
         /// </summary>
         public float SearchUpperError_Procent(ulong tmp, ulong tmpSearch)
         {
-            return ((float)(tmp * 100 / tmpSearch));
+            return tmp * 100 / tmpSearch;
         }
 
         /// <summary>
@@ -435,51 +436,51 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
 
         //Resistor Labels Input
-        public void ResistorValue_Prefixes(Label tmpLabel, ulong tmpUpperValue)
+        public void ResistorValue_Prefixes(Label tmpLabel, ulong tmpSeriesValue)
         {
-            // tmpUpperValue is in 10 mΩ units. Example: 470000 × 0.00001 = 4.7 kΩ. The ranges are
+            // tmpSeriesValue is in 10 mΩ units. Example: 470000 × 0.00001 = 4.7 kΩ. The ranges are
             // disjoint, so exactly one branch sets the label.
-            if (tmpUpperValue < 100000)//<1 kΩ
+            if (tmpSeriesValue < 100000)//<1 kΩ
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.01).ToString() + " Ω");
+                tmpLabel.Content = ((tmpSeriesValue * 0.01).ToString() + " Ω");
             }
-            if (tmpUpperValue >= 100000 && tmpUpperValue < 100000000) //>=1 kΩ
+            if (tmpSeriesValue >= 100000 && tmpSeriesValue < 100000000) //>=1 kΩ
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.00001).ToString() + " kΩ");
+                tmpLabel.Content = ((tmpSeriesValue * 0.00001).ToString() + " kΩ");
             }
-            if (tmpUpperValue >= 100000000 && tmpUpperValue < 1000000000) //>=1 MΩ
+            if (tmpSeriesValue >= 100000000 && tmpSeriesValue < 1000000000) //>=1 MΩ
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.00000001).ToString() + " MΩ");
+                tmpLabel.Content = ((tmpSeriesValue * 0.00000001).ToString() + " MΩ");
             }
             // Every value at or above the 1e9 cap shows a fixed text instead of a computed one.
-            if (tmpUpperValue >= 1000000000) //>=10 MΩ
+            if (tmpSeriesValue >= 1000000000) //>=10 MΩ
             {
                 tmpLabel.Content = ("10 MΩ");
             }
         }
 
         //Error = Upper -Gsearch    or    Gsearch - Lower       
-        private void ResistorValue_ErrorEstimation(bool UpperOrLower, Label tmpLabelValueError, Label tmpLabelProcentError,  ulong tmpUpperValue, ulong tmpSearchResistor)
+        private void ResistorValue_ErrorEstimation(bool UpperOrLower, Label tmpLabelValueError, Label tmpLabelProcentError,  ulong tmpSeriesValue, ulong tmpSearchResistor)
         {
-            ulong Error_10pFΩ;
+            ulong Error_10mΩ;
 
             if (UpperOrLower == true) //upper or lower error
             {
-                Error_10pFΩ = (tmpUpperValue - tmpSearchResistor);
-                gUpperErrorValue = Error_10pFΩ; //save global upper error
+                Error_10mΩ = (tmpSeriesValue - tmpSearchResistor);
+                gUpperErrorValue = Error_10mΩ; //save global upper error
             }
             else
             {
-                Error_10pFΩ = (tmpSearchResistor - tmpUpperValue);
-                gLowerErrorValue = Error_10pFΩ; //save global lower error
+                Error_10mΩ = (tmpSearchResistor - tmpSeriesValue);
+                gLowerErrorValue = Error_10mΩ; //save global lower error
             }
 
             float tmpError;
             // Errors below 1 Ω and from 1 Ω up to 1 kΩ use the same scaling. Whole numbers show
             // without decimals, and all others show one decimal.
-            if (Error_10pFΩ < 100) //<1Ω
+            if (Error_10mΩ < 100) //<1Ω
             {
-                tmpError = (float)(Error_10pFΩ * 0.01);
+                tmpError = (float)(Error_10mΩ * 0.01);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "Ω";
@@ -491,9 +492,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
             }
 
-            if (Error_10pFΩ >= 100 && Error_10pFΩ < 100000)//>=1Ω  <1 kΩ
+            if (Error_10mΩ >= 100 && Error_10mΩ < 100000)//>=1Ω  <1 kΩ
             {
-                tmpError = (float)(Error_10pFΩ * 0.01);
+                tmpError = (float)(Error_10mΩ * 0.01);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "Ω";
@@ -503,9 +504,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
                     tmpLabelValueError.Content = tmpError.ToString("N1") + "Ω";
                 }
             }
-            if (Error_10pFΩ >= 100000 && Error_10pFΩ < 100000000) //>=1 kΩ
+            if (Error_10mΩ >= 100000 && Error_10mΩ < 100000000) //>=1 kΩ
             {
-                tmpError = (float)(Error_10pFΩ * 0.00001);
+                tmpError = (float)(Error_10mΩ * 0.00001);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "kΩ";
@@ -515,9 +516,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
                     tmpLabelValueError.Content = tmpError.ToString("N1") + "kΩ";
                 }
             }
-            if (Error_10pFΩ >= 100000000 && Error_10pFΩ < 1000000000) //>=1 MΩ
+            if (Error_10mΩ >= 100000000 && Error_10mΩ < 1000000000) //>=1 MΩ
             {
-                tmpError = (float)(Error_10pFΩ * 0.00000001);
+                tmpError = (float)(Error_10mΩ * 0.00000001);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "MΩ";
@@ -528,7 +529,7 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
                 }
             }
             // The label shows " - " for errors of 10 MΩ and above.
-            if (Error_10pFΩ >= 1000000000) //>=10 MΩ
+            if (Error_10mΩ >= 1000000000) //>=10 MΩ
             {
                 tmpLabelValueError.Content = (" - ");
             }
@@ -537,23 +538,23 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
             // error of 100 on a search of 470000 gives about 0.02%. The percentage label is set
             // only for results below 100 or above 100, so an error of exactly 100% leaves the
             // label from the Clear_Window reset or from an earlier call.
-            float tmpError1 = (((float)(Error_10pFΩ * 100) / ((float)tmpSearchResistor)));
+            float tmpErrorProcent = (float)(Error_10mΩ * 100) / tmpSearchResistor;
 
-            if (tmpError1 < 0)
+            if (tmpErrorProcent < 0)
             {
                 tmpLabelProcentError.Content = ("-");
             }
             // Below 10% the label shows two decimals, and from 10% to under 100% it shows whole
             // numbers.
-            if (tmpError1 >= 0 && tmpError1 < 10)
+            if (tmpErrorProcent >= 0 && tmpErrorProcent < 10)
             {
-                tmpLabelProcentError.Content = tmpError1.ToString("N") + "%";
+                tmpLabelProcentError.Content = tmpErrorProcent.ToString("N") + "%";
             }
-            if (tmpError1 >= 10 && tmpError1 < 100)
+            if (tmpErrorProcent >= 10 && tmpErrorProcent < 100)
             {
-                tmpLabelProcentError.Content = tmpError1.ToString("N0") + "%";
+                tmpLabelProcentError.Content = tmpErrorProcent.ToString("N0") + "%";
             }
-            if (tmpError1 > 100)
+            if (tmpErrorProcent > 100)
             {
                 tmpLabelProcentError.Content = (">100%");
             }
@@ -562,27 +563,27 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
         //Capacitor Labels Input
 
-        public void CapacitorValue_Prefixes(Label tmpLabel, ulong tmpUpperValue)
+        public void CapacitorValue_Prefixes(Label tmpLabel, ulong tmpSeriesValue)
         {
-            // tmpUpperValue is in 10 fF units. Example: 470000 × 0.00001 = 4.7 nF, and 1e11 units
+            // tmpSeriesValue is in 10 fF units. Example: 470000 × 0.00001 = 4.7 nF, and 1e11 units
             // = 1 mF.
-            if (tmpUpperValue < 100000)//<1 nF
+            if (tmpSeriesValue < 100000)//<1 nF
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.01).ToString() + " pF");
+                tmpLabel.Content = ((tmpSeriesValue * 0.01).ToString() + " pF");
             }
-            if (tmpUpperValue >= 100000 && tmpUpperValue < 100000000) //>=1 nF
+            if (tmpSeriesValue >= 100000 && tmpSeriesValue < 100000000) //>=1 nF
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.00001).ToString() + " nF");
+                tmpLabel.Content = ((tmpSeriesValue * 0.00001).ToString() + " nF");
             }
-            if (tmpUpperValue >= 100000000 && tmpUpperValue < 100000000000) //>=1 µF
+            if (tmpSeriesValue >= 100000000 && tmpSeriesValue < 100000000000) //>=1 µF
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.00000001).ToString() + " µF");
+                tmpLabel.Content = ((tmpSeriesValue * 0.00000001).ToString() + " µF");
             }
-            if (tmpUpperValue >= 100000000000 && tmpUpperValue < 100000000000000) //>=1 mF
+            if (tmpSeriesValue >= 100000000000 && tmpSeriesValue < 100000000000000) //>=1 mF
             {
-                tmpLabel.Content = ((tmpUpperValue * 0.00000000001).ToString() + " mF");
+                tmpLabel.Content = ((tmpSeriesValue * 0.00000000001).ToString() + " mF");
             }
-            if (tmpUpperValue >= 100000000000000) //>=1 F
+            if (tmpSeriesValue >= 100000000000000) //>=1 F
             {
                 tmpLabel.Content = ("1 F");
             }
@@ -593,25 +594,25 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
         /// unsigned-order rule and shared global errors apply. An error of 1 F or more gets no
         /// value label.
         /// </summary>
-        private void CapacitorValue_ErrorEstimation(bool UpperOrLower, Label tmpLabelValueError, Label tmpLabelProcentError, ulong tmpUpperValue, ulong tmpSearchCapacitor)
+        private void CapacitorValue_ErrorEstimation(bool UpperOrLower, Label tmpLabelValueError, Label tmpLabelProcentError, ulong tmpSeriesValue, ulong tmpSearchCapacitor)
         {
-            ulong Error_10Ω;
+            ulong Error_10fF;
 
             if (UpperOrLower == true) //upper or lower error
             {
-                Error_10Ω = (tmpUpperValue - tmpSearchCapacitor);
-                gUpperErrorValue = Error_10Ω; //save global upper error
+                Error_10fF = (tmpSeriesValue - tmpSearchCapacitor);
+                gUpperErrorValue = Error_10fF; //save global upper error
             }
             else
             {
-                Error_10Ω = (tmpSearchCapacitor - tmpUpperValue);
-                gLowerErrorValue = Error_10Ω; //save global lower error
+                Error_10fF = (tmpSearchCapacitor - tmpSeriesValue);
+                gLowerErrorValue = Error_10fF; //save global lower error
             }
 
             float tmpError;
-            if (Error_10Ω < 100) //<1 pF
+            if (Error_10fF < 100) //<1 pF
             {
-                tmpError = (float)(Error_10Ω * 0.01);
+                tmpError = (float)(Error_10fF * 0.01);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "pF";
@@ -623,9 +624,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
             }
 
-            if (Error_10Ω >= 100 && Error_10Ω < 100000)//>=1 pF  <1 nF
+            if (Error_10fF >= 100 && Error_10fF < 100000)//>=1 pF  <1 nF
             {
-                tmpError = (float)(Error_10Ω * 0.01);
+                tmpError = (float)(Error_10fF * 0.01);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "pF";
@@ -635,9 +636,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
                     tmpLabelValueError.Content = tmpError.ToString("N1") + "pF";
                 }
             }
-            if (Error_10Ω >= 100000 && Error_10Ω < 100000000) //>=1 nF
+            if (Error_10fF >= 100000 && Error_10fF < 100000000) //>=1 nF
             {
-                tmpError = (float)(Error_10Ω * 0.00001);
+                tmpError = (float)(Error_10fF * 0.00001);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "nF";
@@ -647,9 +648,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
                     tmpLabelValueError.Content = tmpError.ToString("N1") + "nF";
                 }
             }
-            if (Error_10Ω >= 100000000 && Error_10Ω < 100000000000) //>=1 µF
+            if (Error_10fF >= 100000000 && Error_10fF < 100000000000) //>=1 µF
             {
-                tmpError = (float)(Error_10Ω * 0.00000001);
+                tmpError = (float)(Error_10fF * 0.00000001);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "µF";
@@ -659,9 +660,9 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
                     tmpLabelValueError.Content = tmpError.ToString("N1") + "µF";
                 }
             }
-            if (Error_10Ω >= 100000000000 && Error_10Ω < 100000000000000) //>=1 mF
+            if (Error_10fF >= 100000000000 && Error_10fF < 100000000000000) //>=1 mF
             {
-                tmpError = (float)(Error_10Ω * 0.00000000001);
+                tmpError = (float)(Error_10fF * 0.00000000001);
                 if (tmpError % 1 == 0) //Jesli bez reszty 
                 {
                     tmpLabelValueError.Content = tmpError.ToString("N0") + "mF";
@@ -674,21 +675,21 @@ namespace ElectronicsAssistant_4_0_0.SelectionOfValuesFromTheSeriesOfTypes_modul
 
             // Example: an error of 330000 units (3.3 nF) on a search of 4700000 (47 nF) gives
             // about 7.02%.
-            float tmpError1 = (((float)(Error_10Ω * 100) / ((float)tmpSearchCapacitor)));
+            float tmpErrorProcent = (float)(Error_10fF * 100) / tmpSearchCapacitor;
 
-            if (tmpError1 < 0)
+            if (tmpErrorProcent < 0)
             {
                 tmpLabelProcentError.Content = ("-");
             }
-            if (tmpError1 >= 0 && tmpError1 < 10)
+            if (tmpErrorProcent >= 0 && tmpErrorProcent < 10)
             {
-                tmpLabelProcentError.Content = tmpError1.ToString("N") + "%";
+                tmpLabelProcentError.Content = tmpErrorProcent.ToString("N") + "%";
             }
-            if (tmpError1 >= 10 && tmpError1 < 100)
+            if (tmpErrorProcent >= 10 && tmpErrorProcent < 100)
             {
-                tmpLabelProcentError.Content = tmpError1.ToString("N0") + "%";
+                tmpLabelProcentError.Content = tmpErrorProcent.ToString("N0") + "%";
             }
-            if (tmpError1 > 100)
+            if (tmpErrorProcent > 100)
             {
                 tmpLabelProcentError.Content = (">100%");
             }
