@@ -349,19 +349,19 @@ namespace ElectronicsAssistant_3_0_0
             double R2_Min = R2val - (R2val * tolerance);
             double R2_Max = R2val + (R2val * tolerance);
 
-            // Each U_IN value is the corner current, not a voltage. Multiplying it by that
+            // Each I_Corner value is the current at one tolerance corner. Multiplying it by that
             // corner's R2 gives the output voltage.
-            double U_IN1 = gInputVoltage / (R1_Min + R2_Min);
-            double U_IN2 = gInputVoltage / (R1_Max + R2_Min);
-            double U_IN3 = gInputVoltage / (R1_Min + R2_Max);
-            double U_IN4 = gInputVoltage / (R1_Max + R2_Max);
+            double I_Corner1 = gInputVoltage / (R1_Min + R2_Min);
+            double I_Corner2 = gInputVoltage / (R1_Max + R2_Min);
+            double I_Corner3 = gInputVoltage / (R1_Min + R2_Max);
+            double I_Corner4 = gInputVoltage / (R1_Max + R2_Max);
             // The extremes come from R1_max with R2_min and from R1_min with R2_max. For example,
             // for E24 1 kΩ/1 kΩ at 5 V, 5·950/2000 = 2.375 V and 5·1050/2000 = 2.625 V.
-            double[] tabU_IN_Calc = { U_IN1 * R2_Min, U_IN2 * R2_Min, U_IN3 * R2_Max, U_IN4 * R2_Max };
+            double[] tabU_OUT_Calc = { I_Corner1 * R2_Min, I_Corner2 * R2_Min, I_Corner3 * R2_Max, I_Corner4 * R2_Max };
             // Min and Max over all four corners avoid having to know in advance which pairing
             // gives which extreme.
-            double minVal = tabU_IN_Calc.Min();
-            double maxVal = tabU_IN_Calc.Max();
+            double minVal = tabU_OUT_Calc.Min();
+            double maxVal = tabU_OUT_Calc.Max();
 
             Label_U2VoltageWithTolerance.Content = minVal.ToString("N3") + "V - " 
                                                     + maxVal.ToString("N3") + "V";
