@@ -380,7 +380,7 @@ namespace ElectronicsAssistant_3_0_0
 
         /// <summary>
         /// One row of cells for the E48 series, with 337 numeric cells plus header and id. This
-        /// part declares Val_1 to Val_268, and ResistiveVoltageDivider.E48-E96Items.xaml.cs
+        /// part declares Val_1 to Val_268, and ResistiveVoltageDivider.Items2.E48-E96.xaml.cs
         /// declares the rest with RowHeader and RowID after them. Like the other classes, it
         /// declares each cell as a separate property, not as an array. Filling, clearing or reading
         /// cells by position therefore has to go property by property or by name.
